@@ -5,61 +5,61 @@ namespace Obsalin
     public class AppSettings
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string bp;
+        private string _phoneFormat;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string bq;
+        private string _filterPhoneInitial;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string br;
+        private string _username;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string bs;
+        private string _password;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool bt;
+        private bool _isSaveOnlyHasPhone;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int bu;
+        private int _intervalListMin;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int bv;
+        private int _intervalListMax;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int bw;
+        private int _intervalNextPageMin;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int bx;
+        private int _intervalNextPageMax;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int bz;
+        private int _intervalDetailMin;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int ca;
+        private int _intervalDetailMax;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string cb;
+        private string _filterUrls;
 
         public string PhoneFormat
         {
             get
             {
-                return this.bp;
+                return this._phoneFormat;
             }
             set
             {
-                this.bp = value;
+                this._phoneFormat = value;
             }
         }
         public string FilterPhoneInitial
         {
             get
             {
-                return this.bq;
+                return this._filterPhoneInitial;
             }
             set
             {
-                this.bq = value;
+                this._filterPhoneInitial = value;
             }
         }
 
@@ -67,11 +67,11 @@ namespace Obsalin
         {
             get
             {
-                return this.br;
+                return this._username;
             }
             set
             {
-                this.br = value;
+                this._username = value;
             }
         }
 
@@ -79,11 +79,11 @@ namespace Obsalin
         {
             get
             {
-                return this.bs;
+                return this._password;
             }
             set
             {
-                this.bs = value;
+                this._password = value;
             }
         }
 
@@ -91,11 +91,11 @@ namespace Obsalin
         {
             get
             {
-                return this.bt;
+                return this._isSaveOnlyHasPhone;
             }
             set
             {
-                this.bt = value;
+                this._isSaveOnlyHasPhone = value;
             }
         }
 
@@ -103,11 +103,11 @@ namespace Obsalin
         {
             get
             {
-                return this.bu;
+                return this._intervalListMin;
             }
             set
             {
-                this.bu = value;
+                this._intervalListMin = value;
             }
         }
 
@@ -115,11 +115,11 @@ namespace Obsalin
         {
             get
             {
-                return this.bv;
+                return this._intervalListMax;
             }
             set
             {
-                this.bv = value;
+                this._intervalListMax = value;
             }
         }
 
@@ -127,11 +127,11 @@ namespace Obsalin
         {
             get
             {
-                return this.bw;
+                return this._intervalNextPageMin;
             }
             set
             {
-                this.bw = value;
+                this._intervalNextPageMin = value;
             }
         }
 
@@ -139,11 +139,11 @@ namespace Obsalin
         {
             get
             {
-                return this.bx;
+                return this._intervalNextPageMax;
             }
             set
             {
-                this.bx = value;
+                this._intervalNextPageMax = value;
             }
         }
 
@@ -151,11 +151,11 @@ namespace Obsalin
         {
             get
             {
-                return this.bz;
+                return this._intervalDetailMin;
             }
             set
             {
-                this.bz = value;
+                this._intervalDetailMin = value;
             }
         }
 
@@ -163,11 +163,11 @@ namespace Obsalin
         {
             get
             {
-                return this.ca;
+                return this._intervalDetailMax;
             }
             set
             {
-                this.ca = value;
+                this._intervalDetailMax = value;
             }
         }
 
@@ -175,11 +175,11 @@ namespace Obsalin
         {
             get
             {
-                return this.cb;
+                return this._filterUrls;
             }
             set
             {
-                this.cb = value;
+                this._filterUrls = value;
             }
         }
 
