@@ -5,17 +5,17 @@ namespace Obsalin
     public class IndonetworkUser
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private IndonetworkUserData cc;
+        private IndonetworkUserData _data;
 
         public IndonetworkUserData data
         {
             get
             {
-                return this.cc;
+                return this._data;
             }
             set
             {
-                this.cc = value;
+                this._data = value;
             }
         }
     }

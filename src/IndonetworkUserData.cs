@@ -5,59 +5,59 @@ namespace Obsalin
     public class IndonetworkUserData
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string cd;
+        private string _about;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool ce;
+        private bool _anonymous;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool cf;
+        private bool _hasPhone;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int cg;
+        private int _id;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private IndonetworkUserImages[] ch;
+        private IndonetworkUserImages[] _images;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool ci;
+        private bool _isBanned;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool cj;
+        private bool _isBusiness;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool ck;
+        private bool _isPhoneVisible;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string cl;
+        private string _lang;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private object cm;
+        private object _locations;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string cn;
+        private string _name;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool co;
+        private bool _nameProvided;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string cp;
+        private string _phone;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private IndonetworkShowroomAddress cq;
+        private IndonetworkShowroomAddress _showroomAddress;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string cr;
+        private string _verificationStatus;
 
         public string about
         {
             get
             {
-                return this.cd;
+                return this._about;
             }
             set
             {
-                this.cd = value;
+                this._about = value;
             }
         }
 
@@ -65,11 +65,11 @@ namespace Obsalin
         {
             get
             {
-                return this.ce;
+                return this._anonymous;
             }
             set
             {
-                this.ce = value;
+                this._anonymous = value;
             }
         }
 
@@ -77,11 +77,11 @@ namespace Obsalin
         {
             get
             {
-                return this.cf;
+                return this._hasPhone;
             }
             set
             {
-                this.cf = value;
+                this._hasPhone = value;
             }
         }
 
@@ -89,11 +89,11 @@ namespace Obsalin
         {
             get
             {
-                return this.cg;
+                return this._id;
             }
             set
             {
-                this.cg = value;
+                this._id = value;
             }
         }
 
@@ -101,11 +101,11 @@ namespace Obsalin
         {
             get
             {
-                return this.ch;
+                return this._images;
             }
             set
             {
-                this.ch = value;
+                this._images = value;
             }
         }
 
@@ -113,11 +113,11 @@ namespace Obsalin
         {
             get
             {
-                return this.ci;
+                return this._isBanned;
             }
             set
             {
-                this.ci = value;
+                this._isBanned = value;
             }
         }
 
@@ -125,11 +125,11 @@ namespace Obsalin
         {
             get
             {
-                return this.cj;
+                return this._isBusiness;
             }
             set
             {
-                this.cj = value;
+                this._isBusiness = value;
             }
         }
 
@@ -137,11 +137,11 @@ namespace Obsalin
         {
             get
             {
-                return this.ck;
+                return this._isPhoneVisible;
             }
             set
             {
-                this.ck = value;
+                this._isPhoneVisible = value;
             }
         }
 
@@ -149,11 +149,11 @@ namespace Obsalin
         {
             get
             {
-                return this.cl;
+                return this._lang;
             }
             set
             {
-                this.cl = value;
+                this._lang = value;
             }
         }
 
@@ -161,11 +161,11 @@ namespace Obsalin
         {
             get
             {
-                return this.cm;
+                return this._locations;
             }
             set
             {
-                this.cm = value;
+                this._locations = value;
             }
         }
 
@@ -173,11 +173,11 @@ namespace Obsalin
         {
             get
             {
-                return this.cn;
+                return this._name;
             }
             set
             {
-                this.cn = value;
+                this._name = value;
             }
         }
 
@@ -185,11 +185,11 @@ namespace Obsalin
         {
             get
             {
-                return this.co;
+                return this._nameProvided;
             }
             set
             {
-                this.co = value;
+                this._nameProvided = value;
             }
         }
 
@@ -197,11 +197,11 @@ namespace Obsalin
         {
             get
             {
-                return this.cp;
+                return this._phone;
             }
             set
             {
-                this.cp = value;
+                this._phone = value;
             }
         }
 
@@ -209,11 +209,11 @@ namespace Obsalin
         {
             get
             {
-                return this.cq;
+                return this._showroomAddress;
             }
             set
             {
-                this.cq = value;
+                this._showroomAddress = value;
             }
         }
 
@@ -221,11 +221,11 @@ namespace Obsalin
         {
             get
             {
-                return this.cr;
+                return this._verificationStatus;
             }
             set
             {
-                this.cr = value;
+                this._verificationStatus = value;
             }
         }
     }
